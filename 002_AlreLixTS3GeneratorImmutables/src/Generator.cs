@@ -169,7 +169,7 @@ namespace AlreLix.TS3.Generator.Immutables
                 case FieldKind.IndexBuffer:
                     EmitLines(
                         "        public ImmutableDictionary<T_IndexType_, Octets?>? T_IndexBufferFieldName_ { get; }",
-                        "        IEnumerable<KeyValuePair<string, Octets?>>? IT_ClassName_.T_IndexBufferFieldName_ => T_IndexBufferFieldName_;");
+                        "        IEnumerable<KeyValuePair<T_IndexType_, Octets?>>? IT_ClassName_.T_IndexBufferFieldName_ => T_IndexBufferFieldName_;");
                     break;
                 case FieldKind.UnaryString:
                     EmitLines(
@@ -186,7 +186,7 @@ namespace AlreLix.TS3.Generator.Immutables
                 case FieldKind.IndexString:
                     EmitLines(
                         "        public ImmutableDictionary<T_IndexType_, String?>? T_IndexStringFieldName_ { get; }",
-                        "        IEnumerable<KeyValuePair<string, String?>>? IT_ClassName_.T_IndexStringFieldName_ => T_IndexStringFieldName_;");
+                        "        IEnumerable<KeyValuePair<T_IndexType_, String?>>? IT_ClassName_.T_IndexStringFieldName_ => T_IndexStringFieldName_;");
                     break;
             }
         }

@@ -19,44 +19,44 @@ namespace AlreLix.TS3.Generator.Freezables
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldAccessorTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "f1a6b496e2d20af9a468e841ffcd9efe", "f194b636ca0b2f7c20aaa960ebc1d4b1", "0113e2503c2d28e39f3d4d18f45c6d8f", "54773b7abbeb5441d8a06c678f0ec2b5", "6f209463254b1720e934b3f94223d985", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.FreezableList, new[] { "1f0ea2bd438b220e188e98c7e5e4c063", "4a3dbef2658743715ecfb63dbfcb1535", "0113e2503c2d28e39f3d4d18f45c6d8f", "3d53e365bf2e30b336e84a74b7a31cef", "c0b6491fc9bcb07f4bb347314ac26aaa", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.FreezableMap, new[] { "a365700d24dc2fe6bd236913afa75e8d", "6ef01c5d0debda2620906477771fde1e", "0113e2503c2d28e39f3d4d18f45c6d8f", "7c80371c4e044893c1f9cc53061cc7c0", "04f456b05e3414ab65662d9a1bd459ed", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.Enum, new[] { "cea480fe82303988bf808621d6f9b71f", "79c6525eadec1e60e67b72fa26ef4d54", "0113e2503c2d28e39f3d4d18f45c6d8f", "fa20eac83a5ca03bcb70a572b100f7e6", "c7d93dc092ee82804f7ce746ac76fca4", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.EnumList, new[] { "353cffdec19a0c7e3a9f7579651b6f65", "16fbc97d03d146ad9522e729ca9c8e67", "0113e2503c2d28e39f3d4d18f45c6d8f", "5476825345877464b032ccd193169d16", "8798cf64447ec8367d3d8c806db4a080", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.EnumMap, new[] { "dc4bd4a612a403aa20e760caa6ac317a", "04bb8ab269b6cba7e90b29ef0bf25bf4", "0113e2503c2d28e39f3d4d18f45c6d8f", "d61c32f9428fcc931fc7b817b3bc3bfa", "41748ffd1b5ae2dcd72f978baec66a4a", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.Scalar, new[] { "0ee82cd95e5891c968b257645c0e751a", "5e86b644548f3ab90d44fbcfde861c55", "0113e2503c2d28e39f3d4d18f45c6d8f", "5a51cfa69837e2674b9c6d551b994783", "51b8e175dd9bf3f0e0ab85ba9b54ed29", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.ScalarList, new[] { "a9ffd4c80e90f6c7c9e53ba2e2348be9", "af0c65498cb045ebefd7f9c3b7baa06e", "0113e2503c2d28e39f3d4d18f45c6d8f", "ab83845ceafe6e9b3ec54826ec2399f1", "ee373956725900a36acdfbeba9fa2dd5", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.ScalarMap, new[] { "85677c754c2fdc71464a80c9e44daaaf", "cdfb7922a0c3df97ed09c3840c8d0423", "0113e2503c2d28e39f3d4d18f45c6d8f", "f3d05e74319260c7e1d3a5ccb8e533e3", "c53f4ab31fada8b0763a3ee893e76f18", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.String, new[] { "72f94d04edcb975cf65daf79d937b40c", "b2fc70f967c3a535f5793521522a489d", "0113e2503c2d28e39f3d4d18f45c6d8f", "6d83e2db33b6e56a7c3026fdd4ebe485", "39062d2a4feb245bcc815236d1f1709c", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.StringList, new[] { "a8fdc7b56b9fc629621bf510397a7560", "955fa6c0a4abfa120ce11e1f62b3f933", "0113e2503c2d28e39f3d4d18f45c6d8f", "5db7499f586ac4ce9e6e108fbdd5e4f8", "4f49e55a8b0272dc2a1c21940901a52d", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.StringMap, new[] { "6d6372df2652bbdfef880df06aa5cc87", "84f9d36a337df41a28deb9c72062d7e2", "0113e2503c2d28e39f3d4d18f45c6d8f", "482a0d34976aefbca6813b9dd8ee5840", "3434ba623c20d21bdb1cfdb11b2b7e88", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.Binary, new[] { "0020253efa033dd1d32e3d8cac2cf0af", "8f8856c94a73324d77a02fa4fed4933e", "0113e2503c2d28e39f3d4d18f45c6d8f", "39d9f5bf54fa638a5457d360875b8d0a", "0199f848e7c48f61e6520f00e309a29b", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.BinaryList, new[] { "9c99a9195c3929a9b3a63672b2efc501", "4cc8a9a660dfeae01b126ef57a7fe23e", "0113e2503c2d28e39f3d4d18f45c6d8f", "ba6b79c3931d1f4a5265628618b4dc51", "b48b665c4ffa523c83d08056626cdb91", "2a30e2692e31911e646380617d6c8dc5" } },
-			{ FieldKind.BinaryMap, new[] { "fcee2c22b62312804871b2f9cb977073", "7c0c13403d6f5e119c99dda853ba6bbe", "0113e2503c2d28e39f3d4d18f45c6d8f", "7dda07be95b0049090c3e08f459e4400", "f57fe483475839a7bccff0db7fe3adc3", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.UnaryModel, new[] { "f1a6b496e2d20af9a468e841ffcd9efe", "f194b636ca0b2f7c20aaa960ebc1d4b1", "0113e2503c2d28e39f3d4d18f45c6d8f", "54773b7abbeb5441d8a06c678f0ec2b5", "6f209463254b1720e934b3f94223d985", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.ArrayModel, new[] { "1f0ea2bd438b220e188e98c7e5e4c063", "4a3dbef2658743715ecfb63dbfcb1535", "0113e2503c2d28e39f3d4d18f45c6d8f", "3d53e365bf2e30b336e84a74b7a31cef", "c0b6491fc9bcb07f4bb347314ac26aaa", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.IndexModel, new[] { "a365700d24dc2fe6bd236913afa75e8d", "6ef01c5d0debda2620906477771fde1e", "0113e2503c2d28e39f3d4d18f45c6d8f", "7c80371c4e044893c1f9cc53061cc7c0", "04f456b05e3414ab65662d9a1bd459ed", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.UnaryMaybe, new[] { "cea480fe82303988bf808621d6f9b71f", "79c6525eadec1e60e67b72fa26ef4d54", "0113e2503c2d28e39f3d4d18f45c6d8f", "fa20eac83a5ca03bcb70a572b100f7e6", "c7d93dc092ee82804f7ce746ac76fca4", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.ArrayMaybe, new[] { "353cffdec19a0c7e3a9f7579651b6f65", "16fbc97d03d146ad9522e729ca9c8e67", "0113e2503c2d28e39f3d4d18f45c6d8f", "5476825345877464b032ccd193169d16", "8798cf64447ec8367d3d8c806db4a080", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.IndexMaybe, new[] { "dc4bd4a612a403aa20e760caa6ac317a", "04bb8ab269b6cba7e90b29ef0bf25bf4", "0113e2503c2d28e39f3d4d18f45c6d8f", "d61c32f9428fcc931fc7b817b3bc3bfa", "41748ffd1b5ae2dcd72f978baec66a4a", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.UnaryOther, new[] { "0ee82cd95e5891c968b257645c0e751a", "5e86b644548f3ab90d44fbcfde861c55", "0113e2503c2d28e39f3d4d18f45c6d8f", "5a51cfa69837e2674b9c6d551b994783", "51b8e175dd9bf3f0e0ab85ba9b54ed29", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.ArrayOther, new[] { "a9ffd4c80e90f6c7c9e53ba2e2348be9", "af0c65498cb045ebefd7f9c3b7baa06e", "0113e2503c2d28e39f3d4d18f45c6d8f", "ab83845ceafe6e9b3ec54826ec2399f1", "ee373956725900a36acdfbeba9fa2dd5", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.IndexOther, new[] { "85677c754c2fdc71464a80c9e44daaaf", "cdfb7922a0c3df97ed09c3840c8d0423", "0113e2503c2d28e39f3d4d18f45c6d8f", "f3d05e74319260c7e1d3a5ccb8e533e3", "c53f4ab31fada8b0763a3ee893e76f18", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.UnaryBuffer, new[] { "72f94d04edcb975cf65daf79d937b40c", "b2fc70f967c3a535f5793521522a489d", "0113e2503c2d28e39f3d4d18f45c6d8f", "6d83e2db33b6e56a7c3026fdd4ebe485", "39062d2a4feb245bcc815236d1f1709c", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.ArrayBuffer, new[] { "a8fdc7b56b9fc629621bf510397a7560", "955fa6c0a4abfa120ce11e1f62b3f933", "0113e2503c2d28e39f3d4d18f45c6d8f", "5db7499f586ac4ce9e6e108fbdd5e4f8", "4f49e55a8b0272dc2a1c21940901a52d", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.IndexBuffer, new[] { "6d6372df2652bbdfef880df06aa5cc87", "84f9d36a337df41a28deb9c72062d7e2", "0113e2503c2d28e39f3d4d18f45c6d8f", "482a0d34976aefbca6813b9dd8ee5840", "3434ba623c20d21bdb1cfdb11b2b7e88", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.UnaryString, new[] { "0020253efa033dd1d32e3d8cac2cf0af", "8f8856c94a73324d77a02fa4fed4933e", "0113e2503c2d28e39f3d4d18f45c6d8f", "39d9f5bf54fa638a5457d360875b8d0a", "0199f848e7c48f61e6520f00e309a29b", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.ArrayString, new[] { "9c99a9195c3929a9b3a63672b2efc501", "4cc8a9a660dfeae01b126ef57a7fe23e", "0113e2503c2d28e39f3d4d18f45c6d8f", "ba6b79c3931d1f4a5265628618b4dc51", "b48b665c4ffa523c83d08056626cdb91", "2a30e2692e31911e646380617d6c8dc5" } },
+			{ FieldKind.IndexString, new[] { "fcee2c22b62312804871b2f9cb977073", "7c0c13403d6f5e119c99dda853ba6bbe", "0113e2503c2d28e39f3d4d18f45c6d8f", "7dda07be95b0049090c3e08f459e4400", "f57fe483475839a7bccff0db7fe3adc3", "2a30e2692e31911e646380617d6c8dc5" } },
 		};
 
 		/// <summary>
-		/// Storage blocks for each field kind. FreezableMap is the only kind that emits two blocks
+		/// Storage blocks for each field kind. IndexModel is the only kind that emits two blocks
 		/// per field, so its array has two ids.
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldStorageTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "acacc4d99fa8ba0c6f43b83f1e154779" } },
-			{ FieldKind.FreezableList, new[] { "cc34d3abedb25613e7a1848d2fac8261" } },
-			{ FieldKind.FreezableMap, new[] { "6b9621c83626360dd718a6a91f841f8e", "33c3d8b6e4ace598ceed72cd923e7d78" } },
-			{ FieldKind.Enum, new[] { "793e423afa720910b410ea5ec561b17d" } },
-			{ FieldKind.EnumList, new[] { "00d279ed3fbc83310b2e82e7c74f51c4" } },
-			{ FieldKind.EnumMap, new[] { "15bf8508334ec95b738ed2e3002fe3e8" } },
-			{ FieldKind.Scalar, new[] { "dd0267544b4fc26f81cba106aa9b6d09" } },
-			{ FieldKind.ScalarList, new[] { "e6a7436374ba5f946382d0a2b26af2cc" } },
-			{ FieldKind.ScalarMap, new[] { "6ae43e367f810ba631714dcd73e185c2" } },
-			{ FieldKind.String, new[] { "7441c4456dba500114619598c2578254" } },
-			{ FieldKind.StringList, new[] { "722f4ab3ba60881844b3e1a8edf90fbe" } },
-			{ FieldKind.StringMap, new[] { "fd4dae35f65fd99a281fc44736090f13" } },
-			{ FieldKind.Binary, new[] { "bc86b64034fd2f883a4642cd99b688ff" } },
-			{ FieldKind.BinaryList, new[] { "853c5b7e2e1232f80540eb516e9b37d3" } },
-			{ FieldKind.BinaryMap, new[] { "86bc25bdf40cff0b1930f348c76eea9a" } },
+			{ FieldKind.UnaryModel, new[] { "acacc4d99fa8ba0c6f43b83f1e154779" } },
+			{ FieldKind.ArrayModel, new[] { "cc34d3abedb25613e7a1848d2fac8261" } },
+			{ FieldKind.IndexModel, new[] { "6b9621c83626360dd718a6a91f841f8e", "33c3d8b6e4ace598ceed72cd923e7d78" } },
+			{ FieldKind.UnaryMaybe, new[] { "793e423afa720910b410ea5ec561b17d" } },
+			{ FieldKind.ArrayMaybe, new[] { "00d279ed3fbc83310b2e82e7c74f51c4" } },
+			{ FieldKind.IndexMaybe, new[] { "15bf8508334ec95b738ed2e3002fe3e8" } },
+			{ FieldKind.UnaryOther, new[] { "dd0267544b4fc26f81cba106aa9b6d09" } },
+			{ FieldKind.ArrayOther, new[] { "e6a7436374ba5f946382d0a2b26af2cc" } },
+			{ FieldKind.IndexOther, new[] { "6ae43e367f810ba631714dcd73e185c2" } },
+			{ FieldKind.UnaryBuffer, new[] { "7441c4456dba500114619598c2578254" } },
+			{ FieldKind.ArrayBuffer, new[] { "722f4ab3ba60881844b3e1a8edf90fbe" } },
+			{ FieldKind.IndexBuffer, new[] { "fd4dae35f65fd99a281fc44736090f13" } },
+			{ FieldKind.UnaryString, new[] { "bc86b64034fd2f883a4642cd99b688ff" } },
+			{ FieldKind.ArrayString, new[] { "853c5b7e2e1232f80540eb516e9b37d3" } },
+			{ FieldKind.IndexString, new[] { "86bc25bdf40cff0b1930f348c76eea9a" } },
 		};
 
 		/// <summary>
@@ -66,64 +66,64 @@ namespace AlreLix.TS3.Generator.Freezables
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldCopyTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "5a4a765b63fe9e0afc048523bb0c7ed5" } },
-			{ FieldKind.FreezableList, new[] { "86e8aefb89190c8849b2def44989368c" } },
-			{ FieldKind.FreezableMap, new[] { "a2ee669409e9b078a08269589aa51914" } },
-			{ FieldKind.Enum, new[] { "d3751636329aafc3184e4b301e033ba5" } },
-			{ FieldKind.EnumList, new[] { "cb8fb1f313b239cdfd363a68996873c1" } },
-			{ FieldKind.EnumMap, new[] { "3c58fba926db59c3cef6d60d6e20717b" } },
-			{ FieldKind.Scalar, new[] { "ecba7f90026a8c238206902c6eed1136" } },
-			{ FieldKind.ScalarList, new[] { "dfd6c00c6d9fdf9e8b8037920c4d8fd7" } },
-			{ FieldKind.ScalarMap, new[] { "129808987217245d5fe2ac6b97489d27" } },
-			{ FieldKind.String, new[] { "b38aca9539e3fdc0ba17a1fe1c6e7b90" } },
-			{ FieldKind.StringList, new[] { "8dd35be5562c48afcc607a0bf96d05b0" } },
-			{ FieldKind.StringMap, new[] { "7e2606faacf2a95c697a09a696eeb80e" } },
-			{ FieldKind.Binary, new[] { "a3b5a2342b81fbc6d0f738d230156a75" } },
-			{ FieldKind.BinaryList, new[] { "3b3b4ff554854091854f57298148d1a9" } },
-			{ FieldKind.BinaryMap, new[] { "90c47afae72d3c02473ee94789afc826" } },
+			{ FieldKind.UnaryModel, new[] { "5a4a765b63fe9e0afc048523bb0c7ed5" } },
+			{ FieldKind.ArrayModel, new[] { "86e8aefb89190c8849b2def44989368c" } },
+			{ FieldKind.IndexModel, new[] { "a2ee669409e9b078a08269589aa51914" } },
+			{ FieldKind.UnaryMaybe, new[] { "d3751636329aafc3184e4b301e033ba5" } },
+			{ FieldKind.ArrayMaybe, new[] { "cb8fb1f313b239cdfd363a68996873c1" } },
+			{ FieldKind.IndexMaybe, new[] { "3c58fba926db59c3cef6d60d6e20717b" } },
+			{ FieldKind.UnaryOther, new[] { "ecba7f90026a8c238206902c6eed1136" } },
+			{ FieldKind.ArrayOther, new[] { "dfd6c00c6d9fdf9e8b8037920c4d8fd7" } },
+			{ FieldKind.IndexOther, new[] { "129808987217245d5fe2ac6b97489d27" } },
+			{ FieldKind.UnaryBuffer, new[] { "b38aca9539e3fdc0ba17a1fe1c6e7b90" } },
+			{ FieldKind.ArrayBuffer, new[] { "8dd35be5562c48afcc607a0bf96d05b0" } },
+			{ FieldKind.IndexBuffer, new[] { "7e2606faacf2a95c697a09a696eeb80e" } },
+			{ FieldKind.UnaryString, new[] { "a3b5a2342b81fbc6d0f738d230156a75" } },
+			{ FieldKind.ArrayString, new[] { "3b3b4ff554854091854f57298148d1a9" } },
+			{ FieldKind.IndexString, new[] { "90c47afae72d3c02473ee94789afc826" } },
 		};
 
 		/// <summary>
-		/// Clone blocks for each field kind. FreezableMap again emits two blocks per field.
+		/// Clone blocks for each field kind. IndexModel again emits two blocks per field.
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldCloneTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "3b68637c7531f6bd0f16c2d2b2bd49ed" } },
-			{ FieldKind.FreezableList, new[] { "b9dad34d9660e6c602b79071d5885dac" } },
-			{ FieldKind.FreezableMap, new[] { "a4e078189a50c9f5380a0df2a6d25e14", "4693f84c0eea99ffc9ce6bce46a6d960" } },
-			{ FieldKind.Enum, new[] { "184194ecd722ffae4780c68dd5458631" } },
-			{ FieldKind.EnumList, new[] { "c365b4958c8e0f2b24c1aac4b716106a" } },
-			{ FieldKind.EnumMap, new[] { "3d74c815f364bcd911fc4db57eb7a871" } },
-			{ FieldKind.Scalar, new[] { "fb9561e2f39fdec332b7937a3f4dfebe" } },
-			{ FieldKind.ScalarList, new[] { "61ed3bc0a5bb464244d69eeb5218c72e" } },
-			{ FieldKind.ScalarMap, new[] { "844ae3f47ae621de68ba53ec9854a072" } },
-			{ FieldKind.String, new[] { "3c3f3713502d6b7892ae1747de81013c" } },
-			{ FieldKind.StringList, new[] { "5418795d19e9520f9afc0929b4793ae7" } },
-			{ FieldKind.StringMap, new[] { "8a8d89cd2cd1256e4db323161b08bec7" } },
-			{ FieldKind.Binary, new[] { "d4a183136e03123bdb28643b845f4333" } },
-			{ FieldKind.BinaryList, new[] { "2b968bec1a45af3aa31a3ba83c06c0ba" } },
-			{ FieldKind.BinaryMap, new[] { "869a34b4d9c357d1c1ff0e2665e0cfc0" } },
+			{ FieldKind.UnaryModel, new[] { "3b68637c7531f6bd0f16c2d2b2bd49ed" } },
+			{ FieldKind.ArrayModel, new[] { "b9dad34d9660e6c602b79071d5885dac" } },
+			{ FieldKind.IndexModel, new[] { "a4e078189a50c9f5380a0df2a6d25e14", "4693f84c0eea99ffc9ce6bce46a6d960" } },
+			{ FieldKind.UnaryMaybe, new[] { "184194ecd722ffae4780c68dd5458631" } },
+			{ FieldKind.ArrayMaybe, new[] { "c365b4958c8e0f2b24c1aac4b716106a" } },
+			{ FieldKind.IndexMaybe, new[] { "3d74c815f364bcd911fc4db57eb7a871" } },
+			{ FieldKind.UnaryOther, new[] { "fb9561e2f39fdec332b7937a3f4dfebe" } },
+			{ FieldKind.ArrayOther, new[] { "61ed3bc0a5bb464244d69eeb5218c72e" } },
+			{ FieldKind.IndexOther, new[] { "844ae3f47ae621de68ba53ec9854a072" } },
+			{ FieldKind.UnaryBuffer, new[] { "3c3f3713502d6b7892ae1747de81013c" } },
+			{ FieldKind.ArrayBuffer, new[] { "5418795d19e9520f9afc0929b4793ae7" } },
+			{ FieldKind.IndexBuffer, new[] { "8a8d89cd2cd1256e4db323161b08bec7" } },
+			{ FieldKind.UnaryString, new[] { "d4a183136e03123bdb28643b845f4333" } },
+			{ FieldKind.ArrayString, new[] { "2b968bec1a45af3aa31a3ba83c06c0ba" } },
+			{ FieldKind.IndexString, new[] { "869a34b4d9c357d1c1ff0e2665e0cfc0" } },
 		};
 
 		/// <summary>
-		/// Lock blocks exist only for the collection and Freezable kinds. Enum, Scalar, String and
-		/// Binary have no entry, and EmitPerField skips kinds that have no entry. Fields of those
+		/// Lock blocks exist only for the Array, Index and UnaryModel kinds. UnaryMaybe, UnaryOther,
+		/// UnaryBuffer and UnaryString have no entry, and EmitPerField skips kinds that have no entry. Fields of those
 		/// kinds therefore add nothing to the freeze section. Adding an entry for one of them
 		/// changes the generated freeze code.
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldFreezeTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "58d7dffa89098c53587af7d5bacc7f67" } },
-			{ FieldKind.FreezableList, new[] { "8ac9720c1a369167a836337e8211fd9c" } },
-			{ FieldKind.FreezableMap, new[] { "a7ce1b0a4ff04741909f9c29862da0e5" } },
-			{ FieldKind.EnumList, new[] { "99acbf524aeb6a379957be3c515c2a41" } },
-			{ FieldKind.EnumMap, new[] { "a08f5845cf394897f0c779d7ee64d90b" } },
-			{ FieldKind.ScalarList, new[] { "68161b5b368aa1383ed19fb4defb8b71" } },
-			{ FieldKind.ScalarMap, new[] { "abcf4b3effb9ba55e6ec44098480ecf7" } },
-			{ FieldKind.StringList, new[] { "6c503e0392cf2fb5f282bfe2a4ff9dd2" } },
-			{ FieldKind.StringMap, new[] { "6566927504f0c566f3408b612d899847" } },
-			{ FieldKind.BinaryList, new[] { "e4cb01c0c8a11c174ea5f3d4510b52a3" } },
-			{ FieldKind.BinaryMap, new[] { "63c11654787ef20d2235dc34d6a408e8" } },
+			{ FieldKind.UnaryModel, new[] { "58d7dffa89098c53587af7d5bacc7f67" } },
+			{ FieldKind.ArrayModel, new[] { "8ac9720c1a369167a836337e8211fd9c" } },
+			{ FieldKind.IndexModel, new[] { "a7ce1b0a4ff04741909f9c29862da0e5" } },
+			{ FieldKind.ArrayMaybe, new[] { "99acbf524aeb6a379957be3c515c2a41" } },
+			{ FieldKind.IndexMaybe, new[] { "a08f5845cf394897f0c779d7ee64d90b" } },
+			{ FieldKind.ArrayOther, new[] { "68161b5b368aa1383ed19fb4defb8b71" } },
+			{ FieldKind.IndexOther, new[] { "abcf4b3effb9ba55e6ec44098480ecf7" } },
+			{ FieldKind.ArrayBuffer, new[] { "6c503e0392cf2fb5f282bfe2a4ff9dd2" } },
+			{ FieldKind.IndexBuffer, new[] { "6566927504f0c566f3408b612d899847" } },
+			{ FieldKind.ArrayString, new[] { "e4cb01c0c8a11c174ea5f3d4510b52a3" } },
+			{ FieldKind.IndexString, new[] { "63c11654787ef20d2235dc34d6a408e8" } },
 		};
 
 		/// <summary>
@@ -132,21 +132,21 @@ namespace AlreLix.TS3.Generator.Freezables
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldCompareTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "38bb8662c21a48f59a2c784f0cceab04" } },
-			{ FieldKind.FreezableList, new[] { "be1e65f5c70f98e51a9706a49c96ed0c" } },
-			{ FieldKind.FreezableMap, new[] { "09cf6bcf370e4c69663e1731f636c1a7" } },
-			{ FieldKind.Enum, new[] { "9cabe27f27738ab76ae96357b7240e13" } },
-			{ FieldKind.EnumList, new[] { "4574ca6a8ccc0b97501b8100006358dd" } },
-			{ FieldKind.EnumMap, new[] { "a72192260d40ceacd72db3ce57df1a04" } },
-			{ FieldKind.Scalar, new[] { "44970aec13abf12b297a86ed48152faa" } },
-			{ FieldKind.ScalarList, new[] { "db0339a37f42d865009819e2f8dfe88f" } },
-			{ FieldKind.ScalarMap, new[] { "68b262b457826f8e8ca86ef4526f2466" } },
-			{ FieldKind.String, new[] { "bf6b9022c79b077abf81d206d664ed3b" } },
-			{ FieldKind.StringList, new[] { "55aebf46185dcb515a6e366d63273e36" } },
-			{ FieldKind.StringMap, new[] { "8890713d194fe06c15899bdd06774838" } },
-			{ FieldKind.Binary, new[] { "3179f4d331ae9cf9edcfcd0440a7e56a" } },
-			{ FieldKind.BinaryList, new[] { "88f4a94edc4791a13e9b2016264b9d73" } },
-			{ FieldKind.BinaryMap, new[] { "edd9082c4f996522b5a446505867e5fc" } },
+			{ FieldKind.UnaryModel, new[] { "38bb8662c21a48f59a2c784f0cceab04" } },
+			{ FieldKind.ArrayModel, new[] { "be1e65f5c70f98e51a9706a49c96ed0c" } },
+			{ FieldKind.IndexModel, new[] { "09cf6bcf370e4c69663e1731f636c1a7" } },
+			{ FieldKind.UnaryMaybe, new[] { "9cabe27f27738ab76ae96357b7240e13" } },
+			{ FieldKind.ArrayMaybe, new[] { "4574ca6a8ccc0b97501b8100006358dd" } },
+			{ FieldKind.IndexMaybe, new[] { "a72192260d40ceacd72db3ce57df1a04" } },
+			{ FieldKind.UnaryOther, new[] { "44970aec13abf12b297a86ed48152faa" } },
+			{ FieldKind.ArrayOther, new[] { "db0339a37f42d865009819e2f8dfe88f" } },
+			{ FieldKind.IndexOther, new[] { "68b262b457826f8e8ca86ef4526f2466" } },
+			{ FieldKind.UnaryBuffer, new[] { "bf6b9022c79b077abf81d206d664ed3b" } },
+			{ FieldKind.ArrayBuffer, new[] { "55aebf46185dcb515a6e366d63273e36" } },
+			{ FieldKind.IndexBuffer, new[] { "8890713d194fe06c15899bdd06774838" } },
+			{ FieldKind.UnaryString, new[] { "3179f4d331ae9cf9edcfcd0440a7e56a" } },
+			{ FieldKind.ArrayString, new[] { "88f4a94edc4791a13e9b2016264b9d73" } },
+			{ FieldKind.IndexString, new[] { "edd9082c4f996522b5a446505867e5fc" } },
 		};
 
 		/// <summary>
@@ -154,21 +154,21 @@ namespace AlreLix.TS3.Generator.Freezables
 		/// </summary>
 		private static readonly Dictionary<FieldKind, string[]> FieldWriteTemplates = new Dictionary<FieldKind, string[]>
 		{
-			{ FieldKind.Freezable, new[] { "4f9cdf4305e133717fbb4d8a4be5c96f" } },
-			{ FieldKind.FreezableList, new[] { "4aa05258c52649ce3fff0767903a2eb2" } },
-			{ FieldKind.FreezableMap, new[] { "e2f3abc0df97f9a53a5451d793d64e79" } },
-			{ FieldKind.Enum, new[] { "bdf23479bd275bab2adb44b3fa6e567a" } },
-			{ FieldKind.EnumList, new[] { "5401a6c73488517f30d2a56210bdb007" } },
-			{ FieldKind.EnumMap, new[] { "b8212aacd23142f014f92f9f6dc8a35d" } },
-			{ FieldKind.Scalar, new[] { "6b3f2daa947c7b3dfaa8f1cda45685ec" } },
-			{ FieldKind.ScalarList, new[] { "0d0d9423898c53d00235583bc14d67b6" } },
-			{ FieldKind.ScalarMap, new[] { "f7e6757562e2d5162e935d96e66d0afc" } },
-			{ FieldKind.String, new[] { "78041a284a29c3d1820c34e8ec40b3d0" } },
-			{ FieldKind.StringList, new[] { "83651ea38d3f088a372b4a017c54e0d0" } },
-			{ FieldKind.StringMap, new[] { "2ef94e3104cfa52814753cff3fd80637" } },
-			{ FieldKind.Binary, new[] { "e0cfcb7c00178b452d4dd36bf241226c" } },
-			{ FieldKind.BinaryList, new[] { "6c73d92c34803d78ead8658d8428445d" } },
-			{ FieldKind.BinaryMap, new[] { "93eb726ee1ff934062f89466c5f84ee9" } },
+			{ FieldKind.UnaryModel, new[] { "4f9cdf4305e133717fbb4d8a4be5c96f" } },
+			{ FieldKind.ArrayModel, new[] { "4aa05258c52649ce3fff0767903a2eb2" } },
+			{ FieldKind.IndexModel, new[] { "e2f3abc0df97f9a53a5451d793d64e79" } },
+			{ FieldKind.UnaryMaybe, new[] { "bdf23479bd275bab2adb44b3fa6e567a" } },
+			{ FieldKind.ArrayMaybe, new[] { "5401a6c73488517f30d2a56210bdb007" } },
+			{ FieldKind.IndexMaybe, new[] { "b8212aacd23142f014f92f9f6dc8a35d" } },
+			{ FieldKind.UnaryOther, new[] { "6b3f2daa947c7b3dfaa8f1cda45685ec" } },
+			{ FieldKind.ArrayOther, new[] { "0d0d9423898c53d00235583bc14d67b6" } },
+			{ FieldKind.IndexOther, new[] { "f7e6757562e2d5162e935d96e66d0afc" } },
+			{ FieldKind.UnaryBuffer, new[] { "78041a284a29c3d1820c34e8ec40b3d0" } },
+			{ FieldKind.ArrayBuffer, new[] { "83651ea38d3f088a372b4a017c54e0d0" } },
+			{ FieldKind.IndexBuffer, new[] { "2ef94e3104cfa52814753cff3fd80637" } },
+			{ FieldKind.UnaryString, new[] { "e0cfcb7c00178b452d4dd36bf241226c" } },
+			{ FieldKind.ArrayString, new[] { "6c73d92c34803d78ead8658d8428445d" } },
+			{ FieldKind.IndexString, new[] { "93eb726ee1ff934062f89466c5f84ee9" } },
 		};
 
 		/// <summary>
@@ -753,7 +753,7 @@ namespace AlreLix.TS3.Generator.Freezables
 			base.Emit("e82671d53308347ef0b7f996d393e9bc");
 			base.Emit("0113e2503c2d28e39f3d4d18f45c6d8f");
 
-			// Only collection and Freezable fields add code in this pass. The block emitted right
+			// Only Array, Index and UnaryModel fields add code in this pass. The block emitted right
 			// after the pass still closes the method when no field adds anything.
 			EmitPerField(classScope, FieldFreezeTemplates);
 

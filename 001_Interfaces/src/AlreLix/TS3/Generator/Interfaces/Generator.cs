@@ -9,9 +9,20 @@ namespace AlreLix.TS3.Generator.Interfaces
 /// </summary>
 public class Generator: GeneratorBase
   {
+  private readonly string _namespaceSuffix = "Interfaces";
+
   public Generator()
     : base("AlreLix.TS3.Interfaces")
     {}
+
+  /// <summary>
+  /// For a generator that writes these same interfaces into another namespace, such as Contracts.
+  /// </summary>
+  protected Generator(string shortName, string namespaceSuffix)
+    : base(shortName)
+    {
+    _namespaceSuffix = namespaceSuffix;
+    }
 
   protected override void OnGenerate(TemplateScope outerScope)
     {
@@ -88,7 +99,7 @@ public class Generator: GeneratorBase
     this.Emit("using System;");
     this.Emit("using System.Collections.Generic;");
     this.Emit("");
-    this.Emit("namespace T_Namespace_.Interfaces");
+    this.Emit($"namespace T_Namespace_.{_namespaceSuffix}");
     this.Emit("{");
     // Text emitted here only lets the template body compile on its own; the placeholder aliases
     // and the sample model interface are not written to the output.
@@ -141,53 +152,53 @@ public class Generator: GeneratorBase
 
               // Maybe kinds yield a nullable value type; the Other kinds below yield a plain
               // value.
-              case FieldKind.UnaryConcreteMaybe:
+              case FieldKind.UnaryMaybe:
                 this.Emit("        T_ExternalOtherType_? T_UnaryMaybeFieldName_ { get; }");
                 break;
 
-              case FieldKind.ArrayConcreteMaybe:
+              case FieldKind.ArrayMaybe:
                 this.Emit("        IEnumerable<T_ExternalOtherType_?>? T_ArrayMaybeFieldName_ { get; }");
                 break;
 
-              case FieldKind.IndexConcreteMaybe:
+              case FieldKind.IndexMaybe:
                 this.Emit("        IEnumerable<KeyValuePair<T_IndexType_, T_ExternalOtherType_?>>? T_IndexMaybeFieldName_ { get; }");
                 break;
 
-              case FieldKind.UnaryConcreteOther:
+              case FieldKind.UnaryOther:
                 // Only the unary Other kind yields a non-nullable property, so an implementer must
                 // always supply a value.
                 this.Emit("        T_ExternalOtherType_ T_UnaryOtherFieldName_ { get; }");
                 break;
 
-              case FieldKind.ArrayConcreteOther:
+              case FieldKind.ArrayOther:
                 this.Emit("        IEnumerable<T_ExternalOtherType_>? T_ArrayOtherFieldName_ { get; }");
                 break;
 
-              case FieldKind.IndexConcreteOther:
+              case FieldKind.IndexOther:
                 this.Emit("        IEnumerable<KeyValuePair<T_IndexType_, T_ExternalOtherType_>>? T_IndexOtherFieldName_ { get; }");
                 break;
 
-              case FieldKind.Binary:
+              case FieldKind.UnaryBuffer:
                 this.Emit("        Octets? T_UnaryBufferFieldName_ { get; }");
                 break;
 
-              case FieldKind.ArrayBinary:
+              case FieldKind.ArrayBuffer:
                 this.Emit("        IEnumerable<Octets?>? T_ArrayBufferFieldName_ { get; }");
                 break;
 
-              case FieldKind.IndexBinary:
+              case FieldKind.IndexBuffer:
                 this.Emit("        IEnumerable<KeyValuePair<T_IndexType_, Octets?>>? T_IndexBufferFieldName_ { get; }");
                 break;
 
-              case FieldKind.Text:
+              case FieldKind.UnaryString:
                 this.Emit("        String? T_UnaryStringFieldName_ { get; }");
                 break;
 
-              case FieldKind.ArrayText:
+              case FieldKind.ArrayString:
                 this.Emit("        IEnumerable<String?>? T_ArrayStringFieldName_ { get; }");
                 break;
 
-              case FieldKind.IndexText:
+              case FieldKind.IndexString:
                 this.Emit("        IEnumerable<KeyValuePair<T_IndexType_, String?>>? T_IndexStringFieldName_ { get; }");
                 break;
               }

@@ -7,6 +7,7 @@ namespace AlreLix.TS3.Generator.MsgPack
     using System.Collections.Immutable;
     using System.Reflection;
     using AlreLix.Generators;
+    using FieldInfo = AlreLix.Generators.FieldInfo;
 
 
     #endregion
@@ -484,116 +485,116 @@ namespace AlreLix.TS3.Generator.MsgPack
                                 Emit("cbf7e2244912e60234b2dc86182f20f9");
                             }
 
-                            // The fifteen kinds are the product of three element sorts (native
-                            // value, enum, nested model) and five shapes (array, nullable, scalar,
-                            // list, map). Each pass must handle all fifteen. A kind added to
+                            // The fifteen kinds are the product of three shapes (unary, array,
+                            // index) and five element sorts (model, maybe, other, buffer,
+                            // string). Each pass must handle all fifteen. A kind added to
                             // FieldKind needs a case in every pass, or the later passes will write
                             // nothing for it.
                             switch (fieldInfo.Kind)
                             {
-                                case FieldKind.NativeArray:
+                                case FieldKind.UnaryModel:
                                     using (Ignored())
                                     {
                                         Emit("9d3497120e470b9cfaa86c7a904bcad9");
                                     }
                                     Emit("82654f52ffa7438e06371927059daf49");
                                     break;
-                                case FieldKind.EnumArray:
+                                case FieldKind.ArrayModel:
                                     using (Ignored())
                                     {
                                         Emit("0b16e4032f8fd4729d5631a181b4113e");
                                     }
                                     Emit("4cd876b905347ac031b82aea3dcbac78");
                                     break;
-                                case FieldKind.ModelArray:
+                                case FieldKind.IndexModel:
                                     using (Ignored())
                                     {
                                         Emit("5579b7af503b28899c1b2dc5dc2b2914");
                                     }
                                     Emit("b8dd25b417974022a8cdffe03644c66e");
                                     break;
-                                case FieldKind.NativeNullable:
+                                case FieldKind.UnaryMaybe:
                                     using (Ignored())
                                     {
                                         Emit("8bb8d170389b61c7fa046661ada6b79b");
                                     }
                                     Emit("dd258a34d60cfd4e81313ff5d89882b3");
                                     break;
-                                case FieldKind.EnumNullable:
+                                case FieldKind.ArrayMaybe:
                                     using (Ignored())
                                     {
                                         Emit("fafe8a6b9138a97ea49bd8809ff08932");
                                     }
                                     Emit("f524d2b2dd88636a9f76fe7e4517a2ef");
                                     break;
-                                case FieldKind.ModelNullable:
+                                case FieldKind.IndexMaybe:
                                     using (Ignored())
                                     {
                                         Emit("a1a88ff22ad4d60299d9657263ee1ce4");
                                     }
                                     Emit("c98877d3dabc6c917cf0524bbe5118b3");
                                     break;
-                                case FieldKind.NativeScalar:
+                                case FieldKind.UnaryOther:
                                     using (Ignored())
                                     {
                                         Emit("b67c8ff4c1b2acd403f8097a4679c79e");
                                     }
                                     Emit("c3d3439afe3191c48e0029bb39c1db00");
                                     break;
-                                case FieldKind.EnumScalar:
+                                case FieldKind.ArrayOther:
                                     using (Ignored())
                                     {
                                         Emit("93db9202d1e66dfc8bfd6045e1bbb2a6");
                                     }
                                     Emit("557cec4f1a5f1f19193cfe1ab7c3e34f");
                                     break;
-                                case FieldKind.ModelScalar:
+                                case FieldKind.IndexOther:
                                     using (Ignored())
                                     {
                                         Emit("12b7e3fc7161fd9e00874ddad9315d59");
                                     }
                                     Emit("ac12e16d4540fd95a3b22d27f87b86f7");
                                     break;
-                                case FieldKind.NativeList:
+                                case FieldKind.UnaryBuffer:
                                     using (Ignored())
                                     {
                                         Emit("0b8d6408d93633f97cd1009155bfd563");
                                     }
                                     Emit("0e34f99d8b9bce7b8d7f3a74002ab41c");
                                     break;
-                                case FieldKind.EnumList:
+                                case FieldKind.ArrayBuffer:
                                     using (Ignored())
                                     {
                                         Emit("07600125852d0e220dec544f792cf548");
                                     }
                                     Emit("6e3271757df5b1c0a223df5be5b26959");
                                     break;
-                                case FieldKind.ModelList:
+                                case FieldKind.IndexBuffer:
                                     using (Ignored())
                                     {
                                         Emit("c6a51f834fb206042dc62ffe3d8ae20a");
                                     }
                                     Emit("c02997ad0b8c8db42a40de4e3314d23e");
                                     break;
-                                case FieldKind.NativeMap:
-                                    // Map kinds reuse the ignored fragment of the list kind with
-                                    // the same element sort; the same holds for EnumMap and
-                                    // ModelMap. Only the fragment after the scope differs between
-                                    // list and map.
+                                case FieldKind.UnaryString:
+                                    // String kinds reuse the ignored fragment of the Buffer kind
+                                    // with the same shape; the same holds for ArrayString and
+                                    // IndexString. Only the fragment after the scope differs
+                                    // between Buffer and String.
                                     using (Ignored())
                                     {
                                         Emit("0b8d6408d93633f97cd1009155bfd563");
                                     }
                                     Emit("3a92f6550cb20b8ebfb3654bd13aafa2");
                                     break;
-                                case FieldKind.EnumMap:
+                                case FieldKind.ArrayString:
                                     using (Ignored())
                                     {
                                         Emit("07600125852d0e220dec544f792cf548");
                                     }
                                     Emit("bcf90ba991e341e018406fbca8fded75");
                                     break;
-                                case FieldKind.ModelMap:
+                                case FieldKind.IndexString:
                                     using (Ignored())
                                     {
                                         Emit("c6a51f834fb206042dc62ffe3d8ae20a");
@@ -621,57 +622,57 @@ namespace AlreLix.TS3.Generator.MsgPack
                         {
                             switch (new FieldInfo(fieldScope, _engine.Current).Kind)
                             {
-                                case FieldKind.NativeArray:
+                                case FieldKind.UnaryModel:
                                     Emit("fb9f0213a739767fa122c0d927dc65a2");
                                     break;
-                                case FieldKind.EnumArray:
+                                case FieldKind.ArrayModel:
                                     Emit("f3b3357fa47e9895817084f22d5e45ec");
                                     break;
-                                case FieldKind.ModelArray:
-                                    // Enum and nested-model kinds in this pass write two fragments
+                                case FieldKind.IndexModel:
+                                    // Some kinds in this pass write two fragments
                                     // in a row. Their order is part of the output.
                                     Emit("d9e976de280def5ac150a3318d0cdf5a");
                                     Emit("803f4998b17f1d6f0c2270772db01145");
                                     break;
-                                case FieldKind.NativeNullable:
+                                case FieldKind.UnaryMaybe:
                                     Emit("b3d7be4c09508bc36f09af4be9dfc922");
                                     break;
-                                case FieldKind.EnumNullable:
+                                case FieldKind.ArrayMaybe:
                                     Emit("61084886f4aacdcfad9ea42c14903999");
                                     Emit("1fc937f33aecb97e8b5256ce552d94f2");
                                     break;
-                                case FieldKind.ModelNullable:
+                                case FieldKind.IndexMaybe:
                                     Emit("4bc601e52f020d81b55d290847c93493");
                                     Emit("5234a82df9143f4ef4e6ac8d5cb8298c");
                                     break;
-                                case FieldKind.NativeScalar:
+                                case FieldKind.UnaryOther:
                                     Emit("c3bc5527c04716fcad5005deab1b48bd");
                                     break;
-                                case FieldKind.EnumScalar:
+                                case FieldKind.ArrayOther:
                                     Emit("a4c2ad59a137387b1dc71ae89884e939");
                                     Emit("1fc937f33aecb97e8b5256ce552d94f2");
                                     break;
-                                case FieldKind.ModelScalar:
+                                case FieldKind.IndexOther:
                                     Emit("9548c37cf4935b339f297cd7199a2091");
                                     Emit("b9bf6d37aac4c0647ab0c3e8b79607c4");
                                     break;
-                                case FieldKind.NativeList:
+                                case FieldKind.UnaryBuffer:
                                     Emit("7ea16a5b0ad504d2112fd5ecb7e18576");
                                     break;
-                                case FieldKind.EnumList:
+                                case FieldKind.ArrayBuffer:
                                     Emit("adace2f66b8c59cbc93e3cede8386e46");
                                     break;
-                                case FieldKind.ModelList:
+                                case FieldKind.IndexBuffer:
                                     Emit("a8400baba7afb81e36013dcab19bdb0d");
                                     Emit("e6db15790afdf100ce94169f6b84da45");
                                     break;
-                                case FieldKind.NativeMap:
+                                case FieldKind.UnaryString:
                                     Emit("1933714b133cfa2f7f517bb99a3f527d");
                                     break;
-                                case FieldKind.EnumMap:
+                                case FieldKind.ArrayString:
                                     Emit("66ea37e54650917050239889a23b9eac");
                                     break;
-                                case FieldKind.ModelMap:
+                                case FieldKind.IndexString:
                                     Emit("93c9709522a6afa9126466852ac8e963");
                                     break;
                             }
@@ -698,49 +699,49 @@ namespace AlreLix.TS3.Generator.MsgPack
                         {
                             switch (new FieldInfo(fieldScope, _engine.Current).Kind)
                             {
-                                case FieldKind.NativeArray:
+                                case FieldKind.UnaryModel:
                                     Emit("27fe2f5593d43abfcd9bc38cfc908370");
                                     break;
-                                case FieldKind.EnumArray:
+                                case FieldKind.ArrayModel:
                                     Emit("34abc8a265eada927fd8b13a1a820aa1");
                                     break;
-                                case FieldKind.ModelArray:
+                                case FieldKind.IndexModel:
                                     Emit("507eb2081d321e3efcbf747ae9342382");
                                     break;
-                                case FieldKind.NativeNullable:
+                                case FieldKind.UnaryMaybe:
                                     Emit("403d917f00868c9a5cf00f487f8e08c9");
                                     break;
-                                case FieldKind.EnumNullable:
+                                case FieldKind.ArrayMaybe:
                                     Emit("95112040ac279badc23c6e9f4ff3716a");
                                     break;
-                                case FieldKind.ModelNullable:
+                                case FieldKind.IndexMaybe:
                                     Emit("2a556d747efa6759a59b92ee99aac32a");
                                     break;
-                                case FieldKind.NativeScalar:
+                                case FieldKind.UnaryOther:
                                     Emit("8c00406bd6c20c6a717fd798d8e1e7a4");
                                     break;
-                                case FieldKind.EnumScalar:
+                                case FieldKind.ArrayOther:
                                     Emit("781e742414e5f023644d51a799917e8e");
                                     break;
-                                case FieldKind.ModelScalar:
+                                case FieldKind.IndexOther:
                                     Emit("93bb4cb720db03c9e8c1c8d4eafb709c");
                                     break;
-                                case FieldKind.NativeList:
+                                case FieldKind.UnaryBuffer:
                                     Emit("c2c306dfc32f2dd9efc50f0a72adaf11");
                                     break;
-                                case FieldKind.EnumList:
+                                case FieldKind.ArrayBuffer:
                                     Emit("db50c752039cef326797f2c1666f822d");
                                     break;
-                                case FieldKind.ModelList:
+                                case FieldKind.IndexBuffer:
                                     Emit("b8e8cec1e7932c738cee4ac28aa29fc8");
                                     break;
-                                case FieldKind.NativeMap:
+                                case FieldKind.UnaryString:
                                     Emit("9c087986f2772f2298081b56ae2d8ef6");
                                     break;
-                                case FieldKind.EnumMap:
+                                case FieldKind.ArrayString:
                                     Emit("7da3b81600880ce1154d5e7d3bb87ef4");
                                     break;
-                                case FieldKind.ModelMap:
+                                case FieldKind.IndexString:
                                     Emit("1a3332b59fc3ac4561dd0cb52d9bbcd0");
                                     break;
                             }
@@ -763,49 +764,49 @@ namespace AlreLix.TS3.Generator.MsgPack
                         {
                             switch (new FieldInfo(fieldScope, _engine.Current).Kind)
                             {
-                                case FieldKind.NativeArray:
+                                case FieldKind.UnaryModel:
                                     Emit("b019b9d487e58e8ff44c3e2a6cd962b3");
                                     break;
-                                case FieldKind.EnumArray:
+                                case FieldKind.ArrayModel:
                                     Emit("06fd35b64207cb8593bd50594612c2e2");
                                     break;
-                                case FieldKind.ModelArray:
+                                case FieldKind.IndexModel:
                                     Emit("3b9621e6edf7dd61f33b960df9e123ef");
                                     break;
-                                case FieldKind.NativeNullable:
+                                case FieldKind.UnaryMaybe:
                                     Emit("003ac887be4b57eecdf37606b1b8c574");
                                     break;
-                                case FieldKind.EnumNullable:
+                                case FieldKind.ArrayMaybe:
                                     Emit("977952e83026a0a4006e536c24645a9b");
                                     break;
-                                case FieldKind.ModelNullable:
+                                case FieldKind.IndexMaybe:
                                     Emit("e17712914cdf3db3bea82aca62cce5a8");
                                     break;
-                                case FieldKind.NativeScalar:
+                                case FieldKind.UnaryOther:
                                     Emit("24386569769cf961c4b20778eb91c390");
                                     break;
-                                case FieldKind.EnumScalar:
+                                case FieldKind.ArrayOther:
                                     Emit("6c0d917549a3b6565662b854888bcbf7");
                                     break;
-                                case FieldKind.ModelScalar:
+                                case FieldKind.IndexOther:
                                     Emit("c48380d325f2ce09130c9dab809800fa");
                                     break;
-                                case FieldKind.NativeList:
+                                case FieldKind.UnaryBuffer:
                                     Emit("802fd66b134c9e2ea451a95490b5fffd");
                                     break;
-                                case FieldKind.EnumList:
+                                case FieldKind.ArrayBuffer:
                                     Emit("26bda8baa857c131e2430641b6d68e77");
                                     break;
-                                case FieldKind.ModelList:
+                                case FieldKind.IndexBuffer:
                                     Emit("fe9c853eb41bc514d28de6209c192af8");
                                     break;
-                                case FieldKind.NativeMap:
+                                case FieldKind.UnaryString:
                                     Emit("1029752418d50cf5b0f3b26089f6b84b");
                                     break;
-                                case FieldKind.EnumMap:
+                                case FieldKind.ArrayString:
                                     Emit("da4e8d330d72052b213110698d6e433d");
                                     break;
-                                case FieldKind.ModelMap:
+                                case FieldKind.IndexString:
                                     Emit("374f02ccb8ca65bfc205ae6c7874dd3a");
                                     break;
                             }
@@ -850,49 +851,49 @@ namespace AlreLix.TS3.Generator.MsgPack
                         {
                             switch (new FieldInfo(fieldScope, _engine.Current).Kind)
                             {
-                                case FieldKind.NativeArray:
+                                case FieldKind.UnaryModel:
                                     Emit("256e3bd2be7cea5f35c33bffdb619b31");
                                     break;
-                                case FieldKind.EnumArray:
+                                case FieldKind.ArrayModel:
                                     Emit("717fc09fee964ec06839cc95824908e9");
                                     break;
-                                case FieldKind.ModelArray:
+                                case FieldKind.IndexModel:
                                     Emit("ebf8a2bb4d6c677342cb119af240907a");
                                     break;
-                                case FieldKind.NativeNullable:
+                                case FieldKind.UnaryMaybe:
                                     Emit("66ca86b30772c566705c80307e575750");
                                     break;
-                                case FieldKind.EnumNullable:
+                                case FieldKind.ArrayMaybe:
                                     Emit("16b438ee96d1a19a8afd8906b47694a1");
                                     break;
-                                case FieldKind.ModelNullable:
+                                case FieldKind.IndexMaybe:
                                     Emit("6568de59d60ee8df4b58eb41a7d48360");
                                     break;
-                                case FieldKind.NativeScalar:
+                                case FieldKind.UnaryOther:
                                     Emit("61e07c05887e1e0fa120db4e335fa937");
                                     break;
-                                case FieldKind.EnumScalar:
+                                case FieldKind.ArrayOther:
                                     Emit("2b112f0e2f6dde5c7ba1a646d5b909f0");
                                     break;
-                                case FieldKind.ModelScalar:
+                                case FieldKind.IndexOther:
                                     Emit("5fbecfe5edfc0c4243b93f1cc6a2e9b0");
                                     break;
-                                case FieldKind.NativeList:
+                                case FieldKind.UnaryBuffer:
                                     Emit("1aa9c4005ce48541aa5167dc28b74ecb");
                                     break;
-                                case FieldKind.EnumList:
+                                case FieldKind.ArrayBuffer:
                                     Emit("977b9966b4773f99537226c94cec5fbf");
                                     break;
-                                case FieldKind.ModelList:
+                                case FieldKind.IndexBuffer:
                                     Emit("bdf5e19de5f95c80b95941b2bdee586a");
                                     break;
-                                case FieldKind.NativeMap:
+                                case FieldKind.UnaryString:
                                     Emit("a849f2d24082a8cd50958ac2bc178055");
                                     break;
-                                case FieldKind.EnumMap:
+                                case FieldKind.ArrayString:
                                     Emit("e76c9a382a3dfef51077856ebbdf10de");
                                     break;
-                                case FieldKind.ModelMap:
+                                case FieldKind.IndexString:
                                     Emit("e19bf4e26b79d93e574123ae2a67133a");
                                     break;
                             }

@@ -1,0 +1,12 @@
+using AlreLix.Generators;
+
+namespace AlreLix.TS3.Generator.RecordsV2
+{
+    // PLACEHOLDER: to be written.
+    public class Generator : GeneratorBase
+    {
+        public Generator() : base("AlreLix.TS3.RecordsV2") { }
+
+        protected override void OnGenerate(TemplateScope outerScope) { }
+    }
+}
