@@ -29,12 +29,43 @@ namespace AlreLix.Tests.Models.AllKinds
         [FieldTag(13)] public string? UnaryString { get; set; }
         [FieldTag(14)] public List<string>? ArrayString { get; set; }
         [FieldTag(15)] public Dictionary<Guid, string>? IndexString { get; set; }
+        public int NotAField { get; set; }
+    }
+
+    public class NotAModel
+    {
+        [FieldTag(1)] public int Value { get; set; }
     }
 
     [ClassTag(2)]
     public class Other
     {
         [FieldTag(1)] public int Value { get; set; }
+    }
+}
+
+namespace AlreLix.Tests.Models.Duplicates
+{
+    [ClassTag(1)]
+    public class First
+    {
+        [FieldTag(1)] public int X { get; set; }
+        [FieldTag(1)] public string? Y { get; set; }
+    }
+
+    [ClassTag(1)]
+    public class Second
+    {
+        [FieldTag(1)] public First? Z { get; set; }
+    }
+}
+
+namespace AlreLix.Tests.Models.Unsupported
+{
+    [ClassTag(1)]
+    public class Bad
+    {
+        [FieldTag(1)] public Dictionary<Bad, int>? Thing { get; set; }
     }
 }
 
