@@ -1,12 +1,14 @@
-using AlreLix.Generators;
-
 namespace AlreLix.TS3.Generator.RecordsV2
 {
-    // PLACEHOLDER: to be written.
-    public class Generator : GeneratorBase
+    /// <summary>
+    /// Writes the records of the V2 family: the same records as the Records generator, in
+    /// namespace T_Namespace_.RecordsV2, implementing the interfaces of T_Namespace_.Contracts.
+    /// </summary>
+    public class Generator : Records.Generator
     {
-        public Generator() : base("AlreLix.TS3.RecordsV2") { }
-
-        protected override void OnGenerate(TemplateScope outerScope) { }
+        public Generator()
+            : base("AlreLix.TS3.RecordsV2", "RecordsV2", "Contracts")
+        {
+        }
     }
 }
