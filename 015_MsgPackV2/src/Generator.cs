@@ -1,12 +1,15 @@
-using AlreLix.Generators;
-
 namespace AlreLix.TS3.Generator.MsgPackV2
 {
-    // PLACEHOLDER: to be written.
-    public class Generator : GeneratorBase
+    /// <summary>
+    /// Writes MessagePack-CSharp contracts of the V2 family: the JsonPoco classes in namespace
+    /// T_Namespace_.MsgPackV2, implementing the Contracts interfaces, marked [MessagePackObject],
+    /// with [Key(T_FieldTag_)] on each property.
+    /// </summary>
+    public class Generator : JsonPoco.Generator
     {
-        public Generator() : base("AlreLix.TS3.MsgPackV2") { }
-
-        protected override void OnGenerate(TemplateScope outerScope) { }
+        public Generator()
+            : base("AlreLix.TS3.MsgPackV2", "MsgPackV2", "Contracts", "using MessagePack;", "[MessagePackObject]", "[Key(T_FieldTag_)]")
+        {
+        }
     }
 }

@@ -1,12 +1,14 @@
-using AlreLix.Generators;
-
 namespace AlreLix.TS3.Generator.ClassesV2
 {
-    // PLACEHOLDER: to be written.
-    public class Generator : GeneratorBase
+    /// <summary>
+    /// Writes the plain mutable classes of the V2 family: the JsonPoco classes in namespace
+    /// T_Namespace_.ClassesV2, implementing the Contracts interfaces.
+    /// </summary>
+    public class Generator : JsonPoco.Generator
     {
-        public Generator() : base("AlreLix.TS3.ClassesV2") { }
-
-        protected override void OnGenerate(TemplateScope outerScope) { }
+        public Generator()
+            : base("AlreLix.TS3.ClassesV2", "ClassesV2", "Contracts", null, null, null)
+        {
+        }
     }
 }
