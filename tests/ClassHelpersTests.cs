@@ -17,9 +17,9 @@ namespace AlreLix.Tests
             Assert.False(new int?[] { 1, null }.IsEqualToNew(new int?[] { 1, 2 }));
             Assert.True(new[] { "a", null }.IsEqualToNew(new[] { "a", null }));
             Assert.False(new[] { "a", null }.IsEqualToNew(new[] { "a" }));
-            var keyToNull = new Dictionary<string, string?> { ["a"] = null };
-            Assert.True(keyToNull.IsEqualToNew(new Dictionary<string, string?> { ["a"] = null }));
-            Assert.False(keyToNull.IsEqualToNew(new Dictionary<string, string?> { ["b"] = null }));
+            var keyToNull = new Dictionary<string, string> { ["a"] = null! };
+            Assert.True(keyToNull.IsEqualToNew(new Dictionary<string, string> { ["a"] = null! }));
+            Assert.False(keyToNull.IsEqualToNew(new Dictionary<string, string> { ["b"] = null! }));
             Assert.True(new byte[] { 1, 2 }.IsEqualToNew(new byte[] { 1, 2 }));
             Assert.False(new byte[] { 1, 2 }.IsEqualToNew(new byte[] { 1, 3 }));
             Assert.False(new byte[]?[] { null }.IsEqualToNew(new byte[]?[] { new byte[0] }));
