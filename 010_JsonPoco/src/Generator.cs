@@ -174,44 +174,7 @@ namespace AlreLix.TS3.Generator.JsonPoco
 
         protected override void OnGenerate(TemplateScope outerScope)
         {
-            Define("BooleanFieldType", "Boolean");
-            Define("SByteFieldType", "SByte");
-            Define("ByteFieldType", "Byte");
-            Define("Int16FieldType", "Int16");
-            Define("UInt16FieldType", "UInt16");
-            Define("CharFieldType", "Char");
-            Define("Int32FieldType", "Int32");
-            Define("UInt32FieldType", "UInt32");
-            Define("SingleFieldType", "Single");
-            Define("Int64FieldType", "Int64");
-            Define("UInt64FieldType", "UInt64");
-            Define("DoubleFieldType", "Double");
-            Define("DateTimeFieldType", "DateTime");
-            Define("TimeSpanFieldType", "TimeSpan");
-            Define("DateTimeZoneFieldType", "DateTimeOffset");
-            Define("DecimalFieldType", "Decimal");
-            Define("GuidFieldType", "Guid");
-            Define("StringFieldType", "String");
-            Define("BinaryFieldType", "Octets");
-            Define("ExternalBoolean", "T_BooleanFieldType_");
-            Define("ExternalSByte", "T_SByteFieldType_");
-            Define("ExternalByte", "T_ByteFieldType_");
-            Define("ExternalInt16", "T_Int16FieldType_");
-            Define("ExternalUInt16", "T_UInt16FieldType_");
-            Define("ExternalChar", "T_CharFieldType_");
-            Define("ExternalInt32", "T_Int32FieldType_");
-            Define("ExternalUInt32", "T_UInt32FieldType_");
-            Define("ExternalSingle", "T_SingleFieldType_");
-            Define("ExternalInt64", "T_Int64FieldType_");
-            Define("ExternalUInt64", "T_UInt64FieldType_");
-            Define("ExternalDouble", "T_DoubleFieldType_");
-            Define("ExternalDateTime", "T_DateTimeFieldType_");
-            Define("ExternalTimeSpan", "T_TimeSpanFieldType_");
-            Define("ExternalDateTimeOffset", "T_DateTimeZoneFieldType_");
-            Define("ExternalDecimal", "T_DecimalFieldType_");
-            Define("ExternalGuid", "T_GuidFieldType_");
-            Define("ExternalString", "T_StringFieldType_");
-            Define("ExternalBinaryFieldType", "T_BinaryFieldType_");
+            DefineTypeNames();
 
             Emit("//");
             Emit("#nullable enable");

@@ -29,45 +29,7 @@ public class Generator: GeneratorBase
 
   protected override void OnGenerate(TemplateScope outerScope)
     {
-    this.Define("BooleanFieldType", "Boolean");
-    this.Define("SByteFieldType", "SByte");
-    this.Define("ByteFieldType", "Byte");
-    this.Define("Int16FieldType", "Int16");
-    this.Define("UInt16FieldType", "UInt16");
-    this.Define("CharFieldType", "Char");
-    this.Define("Int32FieldType", "Int32");
-    this.Define("UInt32FieldType", "UInt32");
-    this.Define("SingleFieldType", "Single");
-    this.Define("Int64FieldType", "Int64");
-    this.Define("UInt64FieldType", "UInt64");
-    this.Define("DoubleFieldType", "Double");
-    this.Define("DateTimeFieldType", "DateTime");
-    this.Define("TimeSpanFieldType", "TimeSpan");
-    this.Define("DateTimeZoneFieldType", "DateTimeOffset");
-    this.Define("DecimalFieldType", "Decimal");
-    this.Define("GuidFieldType", "Guid");
-    this.Define("StringFieldType", "String");
-    this.Define("BinaryFieldType", "Octets");
-
-    this.Define("ExternalBoolean", "T_BooleanFieldType_");
-    this.Define("ExternalSByte", "T_SByteFieldType_");
-    this.Define("ExternalByte", "T_ByteFieldType_");
-    this.Define("ExternalInt16", "T_Int16FieldType_");
-    this.Define("ExternalUInt16", "T_UInt16FieldType_");
-    this.Define("ExternalChar", "T_CharFieldType_");
-    this.Define("ExternalInt32", "T_Int32FieldType_");
-    this.Define("ExternalUInt32", "T_UInt32FieldType_");
-    this.Define("ExternalSingle", "T_SingleFieldType_");
-    this.Define("ExternalInt64", "T_Int64FieldType_");
-    this.Define("ExternalUInt64", "T_UInt64FieldType_");
-    this.Define("ExternalDouble", "T_DoubleFieldType_");
-    this.Define("ExternalDateTime", "T_DateTimeFieldType_");
-    this.Define("ExternalTimeSpan", "T_TimeSpanFieldType_");
-    this.Define("ExternalDateTimeOffset", "T_DateTimeZoneFieldType_");
-    this.Define("ExternalDecimal", "T_DecimalFieldType_");
-    this.Define("ExternalGuid", "T_GuidFieldType_");
-    this.Define("ExternalString", "T_StringFieldType_");
-    this.Define("ExternalBinaryFieldType", "T_BinaryFieldType_");
+    this.DefineTypeNames();
 
     this.Emit("//");
     this.Emit("#nullable enable");
