@@ -334,55 +334,6 @@ namespace AlreLix.TS3.Generator.Immutables
         }
 
         /// <summary>
-        /// These definitions map template field type names to C# type names. The External names
-        /// point back to the FieldType tokens, so changing a base name also changes its External
-        /// alias. BinaryFieldType is defined twice, as byte[] and then as Octets.
-        /// </summary>
-        private void DefineTypeNames()
-        {
-            Define("BooleanFieldType", "Boolean");
-            Define("SByteFieldType", "SByte");
-            Define("ByteFieldType", "Byte");
-            Define("Int16FieldType", "Int16");
-            Define("UInt16FieldType", "UInt16");
-            Define("CharFieldType", "Char");
-            Define("Int32FieldType", "Int32");
-            Define("UInt32FieldType", "UInt32");
-            Define("SingleFieldType", "Single");
-            Define("Int64FieldType", "Int64");
-            Define("UInt64FieldType", "UInt64");
-            Define("DoubleFieldType", "Double");
-            Define("DateTimeFieldType", "DateTime");
-            Define("TimeSpanFieldType", "TimeSpan");
-            Define("DateTimeZoneFieldType", "DateTimeOffset");
-            Define("DecimalFieldType", "Decimal");
-            Define("GuidFieldType", "Guid");
-            Define("StringFieldType", "String");
-            Define("BinaryFieldType", "byte[]");
-            Define("ExternalBoolean", "T_BooleanFieldType_");
-            Define("ExternalSByte", "T_SByteFieldType_");
-            Define("ExternalByte", "T_ByteFieldType_");
-            Define("ExternalInt16", "T_Int16FieldType_");
-            Define("ExternalUInt16", "T_UInt16FieldType_");
-            Define("ExternalChar", "T_CharFieldType_");
-            Define("ExternalInt32", "T_Int32FieldType_");
-            Define("ExternalUInt32", "T_UInt32FieldType_");
-            Define("ExternalSingle", "T_SingleFieldType_");
-            Define("ExternalInt64", "T_Int64FieldType_");
-            Define("ExternalUInt64", "T_UInt64FieldType_");
-            Define("ExternalDouble", "T_DoubleFieldType_");
-            Define("ExternalDateTime", "T_DateTimeFieldType_");
-            Define("ExternalTimeSpan", "T_TimeSpanFieldType_");
-            Define("ExternalDateTimeOffset", "T_DateTimeZoneFieldType_");
-            Define("ExternalDecimal", "T_DecimalFieldType_");
-            Define("ExternalGuid", "T_GuidFieldType_");
-            Define("ExternalString", "T_StringFieldType_");
-            Define("ExternalBinaryFieldType", "T_BinaryFieldType_");
-            Define("BinaryFieldType", "Octets");
-            Define("BaseClassName", "object");
-        }
-
-        /// <summary>
         /// The header turns on nullable annotations and brings in the runtime, immutable collection
         /// and interface namespaces. It also opens the namespace block that OnGenerate closes with
         /// the final brace.

@@ -49,8 +49,9 @@ namespace AlreLix.Generators
         protected IDisposable Ignored() => _engine.Ignore();
 
         /// <summary>
-        /// Defines the type names that FieldInfo's ExternalOtherType (T_External&lt;ValueType&gt;_)
-        /// resolves to, as the Interfaces generator does, with binary as Octets.
+        /// These definitions map template field type names to C# type names. The External names
+        /// point back to the FieldType tokens, so changing a base name also changes its External
+        /// alias. BinaryFieldType is defined twice, as byte[] and then as Octets.
         /// </summary>
         protected void DefineTypeNames()
         {
@@ -72,7 +73,7 @@ namespace AlreLix.Generators
             Define("DecimalFieldType", "Decimal");
             Define("GuidFieldType", "Guid");
             Define("StringFieldType", "String");
-            Define("BinaryFieldType", "Octets");
+            Define("BinaryFieldType", "byte[]");
             Define("ExternalBoolean", "T_BooleanFieldType_");
             Define("ExternalSByte", "T_SByteFieldType_");
             Define("ExternalByte", "T_ByteFieldType_");
@@ -92,6 +93,8 @@ namespace AlreLix.Generators
             Define("ExternalGuid", "T_GuidFieldType_");
             Define("ExternalString", "T_StringFieldType_");
             Define("ExternalBinaryFieldType", "T_BinaryFieldType_");
+            Define("BinaryFieldType", "Octets");
+            Define("BaseClassName", "object");
         }
 
         protected IDisposable NewScope(TemplateScope scope) => _engine.Push(scope);
