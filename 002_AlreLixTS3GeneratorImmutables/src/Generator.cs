@@ -20,22 +20,6 @@ namespace AlreLix.TS3.Generator.Immutables
             }
         }
 
-        private void ForEachField(TemplateScope classScope, Action<FieldKind> emitField)
-        {
-            // Fields are visited in template order. Every emitter relies on this, so properties,
-            // copies, equality checks and hash steps all line up field by field.
-            foreach (TemplateScope fieldScope in classScope.Iterators["Fields"].Iterations)
-            {
-                using (NewScope(fieldScope))
-                {
-                    // The kind is read after the field scope is pushed, so FieldInfo sees that
-                    // field's values through _engine.Current. Reading it outside the using block
-                    // would describe the wrong field.
-                    emitField(new FieldInfo(fieldScope, _engine.Current).Kind);
-                }
-            }
-        }
-
         /// <summary>
         /// This is the single mapping from field kind to its template token and shape, shared by
         /// copy, equality and hash emission. A kind missing here returns false and is silently left

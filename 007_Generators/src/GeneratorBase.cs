@@ -97,6 +97,22 @@ namespace AlreLix.Generators
             Define("BaseClassName", "object");
         }
 
+        protected void ForEachField(TemplateScope classScope, Action<FieldKind> emitField)
+        {
+            // Fields are visited in template order. Every emitter relies on this, so properties,
+            // copies, equality checks and hash steps all line up field by field.
+            foreach (TemplateScope fieldScope in classScope.Iterators["Fields"].Iterations)
+            {
+                using (NewScope(fieldScope))
+                {
+                    // The kind is read after the field scope is pushed, so FieldInfo sees that
+                    // field's values through _engine.Current. Reading it outside the using block
+                    // would describe the wrong field.
+                    emitField(new FieldInfo(fieldScope, _engine.Current).Kind);
+                }
+            }
+        }
+
         protected IDisposable NewScope(TemplateScope scope) => _engine.Push(scope);
     }
 }

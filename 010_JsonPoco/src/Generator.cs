@@ -1,5 +1,4 @@
 using AlreLix.Generators;
-using System;
 
 namespace AlreLix.TS3.Generator.JsonPoco
 {
@@ -34,17 +33,6 @@ namespace AlreLix.TS3.Generator.JsonPoco
             _usingLine = usingLine;
             _classAttribute = classAttribute;
             _memberAttribute = memberAttribute;
-        }
-
-        private void ForEachField(TemplateScope classScope, Action<FieldKind> emitField)
-        {
-            foreach (TemplateScope fieldScope in classScope.Iterators["Fields"].Iterations)
-            {
-                using (NewScope(fieldScope))
-                {
-                    emitField(new FieldInfo(fieldScope, _engine.Current).Kind);
-                }
-            }
         }
 
         /// <summary>
