@@ -1,5 +1,4 @@
 using AlreLix.Generators;
-using System;
 
 namespace AlreLix.TS3.Generator.Immutables
 {

@@ -1,5 +1,4 @@
 using AlreLix.Generators;
-using System.Collections.Generic;
 
 namespace AlreLix.TS3.Generator.Interfaces
 {

@@ -4,10 +4,7 @@ namespace AlreLix.TS3.Generator.MsgPack
 
     using System;
     using System.Collections.Generic;
-    using System.Collections.Immutable;
-    using System.Reflection;
     using AlreLix.Generators;
-    using FieldInfo = AlreLix.Generators.FieldInfo;
 
 
     #endregion

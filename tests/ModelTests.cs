@@ -22,7 +22,7 @@ namespace AlreLix.Tests
             // Each field of Holder is named after its kind.
             Assert.All(fields, f => Assert.Equal(f.Name, f.Shape + f.Sort));
             Assert.Equal(("Other", (string?)"String"), (fields[2].TypeName, fields[2].IndexType));
-            Assert.Equal(("DateTimeOffset", (string?)null), (fields[4].TypeName, fields[4].IndexType));
+            Assert.Equal(("DateTimeOffset", null), (fields[4].TypeName, fields[4].IndexType));
             Assert.Equal(("Double", (string?)"Int32"), (fields[8].TypeName, fields[8].IndexType));
         }
 
